@@ -44,11 +44,13 @@ namespace RatingService {
                 System.Xml.Linq.XElement operation = System.Linq.Enumerable.First(request.Root.Element(soap + "Body").Elements());
                 string name = operation.Name.LocalName;
                 string result = name;
-                foreach (System.Xml.Linq.XElement parameter in operation.Elements()) {
-                    result += " " + parameter.Name.LocalName + "=" + parameter.Value;
-                }
                 if (name == "UpdateStatus") {
                     result = operation.Element(TempUri + "QuoteID").Value;
+                }
+                else {
+                    foreach (System.Xml.Linq.XElement parameter in operation.Elements()) {
+                        result += " " + parameter.Name.LocalName + "=" + parameter.Value;
+                    }
                 }
                 System.Xml.Linq.XElement response = new System.Xml.Linq.XElement(soap + "Envelope",
                         new System.Xml.Linq.XElement(soap + "Body",
